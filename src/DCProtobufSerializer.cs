@@ -666,5 +666,51 @@ public sealed partial class DCProtobufSerializer : TypeModel {
 		// those default values.
 		return Read(default(global::System.Collections.Generic.KeyValuePair<int, DCCore.Logic.MonsterInfo>), b);
 	}
+	/// <summary>
+	/// Merges the fields in the stream into the pair handed in: field 1 is the int key, field 2
+	/// the MonsterInfo (key 276) as a sub-message; other fields are skipped.
+	/// </summary>
+	internal static global::System.Collections.Generic.KeyValuePair<int, DCCore.Logic.MonsterInfo> Read(global::System.Collections.Generic.KeyValuePair<int, DCCore.Logic.MonsterInfo> a, ProtoBuf.ProtoReader b) {
+		int key = a.Key;
+		DCCore.Logic.MonsterInfo value = a.Value;
+		int field;
+		while((field = b.ReadFieldHeader()) > 0) {
+			switch(field) {
+				case 1: key = b.ReadInt32(); break;
+				case 2: value = (DCCore.Logic.MonsterInfo)ProtoReader.ReadObject(value, 276, b); break;
+				default: b.SkipField(); break;
+			}
+		}
+		return new global::System.Collections.Generic.KeyValuePair<int, DCCore.Logic.MonsterInfo>(key, value);
+	}
+	/// <summary>
+	/// Writer for key 318: field 1 the key, field 2 the MonsterInfo, left out when it is null.
+	/// </summary>
+	internal static void Write(global::System.Collections.Generic.KeyValuePair<int, DCCore.Logic.MonsterInfo> a, ProtoBuf.ProtoWriter b) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+		ProtoWriter.WriteInt32(a.Key, b);
+		if(a.Value != null) {
+			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+			ProtoWriter.WriteObject(a.Value, 276, b);
+		}
+	}
+	protected override int GetKeyImpl(Type value) {
+		int key;
+		return knownTypes.TryGetValue(value, out key) ? key : -1;
+	}
+	protected override void Serialize(int key, global::System.Object value, ProtoBuf.ProtoWriter dest) {
+		if(key == 318) { Write((global::System.Collections.Generic.KeyValuePair<int, DCCore.Logic.MonsterInfo>)value, dest); }
+		// The other messages carry no fields, so they write nothing.
+	}
+	protected override global::System.Object Deserialize(int key, global::System.Object value, ProtoBuf.ProtoReader source) {
+		if(key == 318) { return _318(value, source); }
+		if(value == null) {
+			foreach(KeyValuePair<Type, int> known in knownTypes) {
+				if(known.Value == key) { value = Activator.CreateInstance(known.Key); }
+			}
+		}
+		while(source.ReadFieldHeader() > 0) { source.SkipField(); }
+		return value;
+	}
 
 }
