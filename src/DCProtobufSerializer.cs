@@ -656,29 +656,29 @@ public sealed partial class DCProtobufSerializer : TypeModel {
 	/// it. The cast assumes the box holds exactly this pair type, and anything else fails with an
 	/// InvalidCastException.
 	/// </summary>
-	internal static global::System.Object _318(global::System.Object a, ProtoBuf.ProtoReader b) {
-		if(a != null) { return Read((global::System.Collections.Generic.KeyValuePair<int, DCCore.Logic.MonsterInfo>)a, b);
+	internal static global::System.Object _318(global::System.Object value, ProtoBuf.ProtoReader source) {
+		if(value != null) { return Read((global::System.Collections.Generic.KeyValuePair<int, DCCore.Logic.MonsterInfo>)value, source);
 }
 		// A null input means there is nothing to merge into, so reading starts from the default
 		// pair, whose key is 0 and whose MonsterInfo value is null, and Read then fills in
 		// whatever fields are present in the stream. Because KeyValuePair is a struct, this branch
 		// always yields a fresh pair rather than null, and fields missing from the stream keep
 		// those default values.
-		return Read(default(global::System.Collections.Generic.KeyValuePair<int, DCCore.Logic.MonsterInfo>), b);
+		return Read(default(global::System.Collections.Generic.KeyValuePair<int, DCCore.Logic.MonsterInfo>), source);
 	}
 	/// <summary>
 	/// Merges the fields in the stream into the pair handed in: field 1 is the int key, field 2
 	/// the MonsterInfo (key 276) as a sub-message; other fields are skipped.
 	/// </summary>
-	internal static global::System.Collections.Generic.KeyValuePair<int, DCCore.Logic.MonsterInfo> Read(global::System.Collections.Generic.KeyValuePair<int, DCCore.Logic.MonsterInfo> a, ProtoBuf.ProtoReader b) {
-		int key = a.Key;
-		DCCore.Logic.MonsterInfo value = a.Value;
+	internal static global::System.Collections.Generic.KeyValuePair<int, DCCore.Logic.MonsterInfo> Read(global::System.Collections.Generic.KeyValuePair<int, DCCore.Logic.MonsterInfo> pair, ProtoBuf.ProtoReader source) {
+		int key = pair.Key;
+		DCCore.Logic.MonsterInfo value = pair.Value;
 		int field;
-		while((field = b.ReadFieldHeader()) > 0) {
+		while((field = source.ReadFieldHeader()) > 0) {
 			switch(field) {
-				case 1: key = b.ReadInt32(); break;
-				case 2: value = (DCCore.Logic.MonsterInfo)ProtoReader.ReadObject(value, 276, b); break;
-				default: b.SkipField(); break;
+				case 1: key = source.ReadInt32(); break;
+				case 2: value = (DCCore.Logic.MonsterInfo)ProtoReader.ReadObject(value, 276, source); break;
+				default: source.SkipField(); break;
 			}
 		}
 		return new global::System.Collections.Generic.KeyValuePair<int, DCCore.Logic.MonsterInfo>(key, value);
@@ -686,12 +686,12 @@ public sealed partial class DCProtobufSerializer : TypeModel {
 	/// <summary>
 	/// Writer for key 318: field 1 the key, field 2 the MonsterInfo, left out when it is null.
 	/// </summary>
-	internal static void Write(global::System.Collections.Generic.KeyValuePair<int, DCCore.Logic.MonsterInfo> a, ProtoBuf.ProtoWriter b) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		ProtoWriter.WriteInt32(a.Key, b);
-		if(a.Value != null) {
-			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-			ProtoWriter.WriteObject(a.Value, 276, b);
+	internal static void Write(global::System.Collections.Generic.KeyValuePair<int, DCCore.Logic.MonsterInfo> pair, ProtoBuf.ProtoWriter dest) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(pair.Key, dest);
+		if(pair.Value != null) {
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			ProtoWriter.WriteObject(pair.Value, 276, dest);
 		}
 	}
 	protected override int GetKeyImpl(Type value) {
