@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoBuf.Serializers;
 
 public sealed partial class DCProtobufSerializer : TypeModel {
 	
