@@ -656,8 +656,7 @@ public sealed partial class DCProtobufSerializer : TypeModel {
 	/// InvalidCastException.
 	/// </summary>
 	internal static global::System.Object _318(global::System.Object value, ProtoBuf.ProtoReader source) {
-		if(value != null) { return Read((global::System.Collections.Generic.KeyValuePair<int, DCCore.Logic.MonsterInfo>)value, source);
-}
+		if(value != null) { return Read((global::System.Collections.Generic.KeyValuePair<int, DCCore.Logic.MonsterInfo>)value, source); }
 		// A null input means there is nothing to merge into, so reading starts from the default
 		// pair, whose key is 0 and whose MonsterInfo value is null, and Read then fills in
 		// whatever fields are present in the stream. Because KeyValuePair is a struct, this branch
