@@ -45,12 +45,12 @@ public class DCProtobufSerializerTests {
 
 	[Fact]
 	public void ReadingMergesIntoThePairHandedIn() {
-		MonsterInfo m = new MonsterInfo();
-		KeyValuePair<int, MonsterInfo> pair = (KeyValuePair<int, MonsterInfo>)Read(new byte[] { 0x12, 0x00 }, new KeyValuePair<int, MonsterInfo>(5, m), typeof(KeyValuePair<int, MonsterInfo>));
+		MonsterInfo monster = new MonsterInfo();
+		KeyValuePair<int, MonsterInfo> pair = (KeyValuePair<int, MonsterInfo>)Read(new byte[] { 0x12, 0x00 }, new KeyValuePair<int, MonsterInfo>(5, monster), typeof(KeyValuePair<int, MonsterInfo>));
 		Assert.Equal(5, pair.Key);
-		Assert.Same(m, pair.Value);
-		pair = (KeyValuePair<int, MonsterInfo>)Read(new byte[] { 0x08, 0x09 }, new KeyValuePair<int, MonsterInfo>(5, m), typeof(KeyValuePair<int, MonsterInfo>));
+		Assert.Same(monster, pair.Value);
+		pair = (KeyValuePair<int, MonsterInfo>)Read(new byte[] { 0x08, 0x09 }, new KeyValuePair<int, MonsterInfo>(5, monster), typeof(KeyValuePair<int, MonsterInfo>));
 		Assert.Equal(9, pair.Key);
-		Assert.Same(m, pair.Value);
+		Assert.Same(monster, pair.Value);
 	}
 }
