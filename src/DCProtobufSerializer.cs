@@ -704,7 +704,7 @@ public sealed partial class DCProtobufSerializer : TypeModel {
 		if(key == 318) { return _318(value, source); }
 		if(value == null) {
 			foreach(KeyValuePair<Type, int> known in knownTypes) {
-				if(known.Value == key) { value = Activator.CreateInstance(known.Key); }
+				if(known.Value == key) { value = Activator.CreateInstance(known.Key); break; }
 			}
 		}
 		while(source.ReadFieldHeader() > 0) { source.SkipField(); }
